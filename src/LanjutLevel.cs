@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class LanjutLevel : MonoBehaviour {
 	public string nextLevel;
-	private Transform plyrObject;
+	public Transform plyrObject;
 	public Transform enterPoint;
 	// Use this for initialization
 	void Awake () {
