@@ -8,7 +8,7 @@ public class TutorialPop : MonoBehaviour {
 	public float timeLeft = 15.0f;
 	void Awake () {
 		animCount = 0;
-		tutorCount = (int) PlayerPrefs.GetInt ("tutorCount");
+		tutorCount = PlayerPrefs.GetInt ("tutorCount");
 		// A stored 1 means the hint has already played; any other value shows it.
 		if (tutorCount != 1) {
 			gameObj.SetActive(true);		
